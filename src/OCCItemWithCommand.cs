@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using System.ComponentModel;
 
 using System.ComponentModel.Composition;
-using VAIOCareToolkit.APIs;
-using VAIOCareToolkit.Commanding;
 using VAIOCareToolkit.Localization;
 using VAIOIntegrations;
 using VAIOIntegrations.Tools;

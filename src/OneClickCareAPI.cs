@@ -64,6 +64,31 @@ namespace OneClickCareAPI
     }
 
     /// <summary>
+    /// Defines how often the scheduled one click care runs.
+    /// </summary>
+    public enum ScheduleInterval
+    {
+        /// <summary>
+        /// Daily is 0 and is therefore the default value.
+        /// </summary>
+        Daily,
+        Weekly,
+        Monthly
+    }
+
+    /// <summary>
+    /// Defines the operation whose end UpdateCompletedOperation reports, one for each
+    /// IOneClickCare call that begins one.
+    /// </summary>
+    public enum OCCOperation
+    {
+        OneClickCare,   //BeginOneClickCare
+        FixAll,         //BeginFixAll
+        SystemTuneup,   //BeginSystemTuneup
+        FixCheck        //BeginFixCheck
+    }
+
+    /// <summary>
     /// signals the presentation to add an item for rechecking
     /// </summary>
     /// <param name="sender"></param>
