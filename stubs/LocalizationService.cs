@@ -1,6 +1,5 @@
 // Stand-in for the outside toolkit's localization service, which cannot be had here. It looks
 // keys up in the plain key=value table LocalizedStrings.txt shipped beside it.
-using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.IO;
